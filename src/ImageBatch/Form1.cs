@@ -27,7 +27,7 @@ namespace ImageBatch
         /// <summary>
         /// Rebuilds the file list for the new folder. Files are grouped by extension in the order
         /// below, not sorted by name. The destination root follows the source folder and gets a
-        /// trailing backslash, so the subfolder name can be appended directly.
+        /// trailing directory separator, so the subfolder name can be appended directly.
         /// </summary>
         private void txtFolder_TextChanged(object sender, EventArgs e)
         {
@@ -55,7 +55,7 @@ namespace ImageBatch
 
 
             // Aggiornamento percorso di destinazione.
-            txtDestinationFolder.Text = txtFolder.Text + @"\";
+            txtDestinationFolder.Text = txtFolder.Text + Path.DirectorySeparatorChar;
 
             // Every listed file starts out checked. Null arguments are fine because the handler
             // reads neither parameter.
@@ -191,9 +191,10 @@ namespace ImageBatch
                     lblExportCounter.Text = "Esportazione " + (i + 1) + "/" +
                         lstFiles.CheckedItems.Count + "...";
 
-                    export(txtFolder.Text + @"\" + lstFiles.CheckedItems[i].ToString(),
-                        txtDestinationFolder.Text + txtDestinationFolder2.Text + @"\" + 
-                        lstFiles.CheckedItems[i].ToString());
+                    export(txtFolder.Text + Path.DirectorySeparatorChar +
+                        lstFiles.CheckedItems[i].ToString(),
+                        txtDestinationFolder.Text + txtDestinationFolder2.Text +
+                        Path.DirectorySeparatorChar + lstFiles.CheckedItems[i].ToString());
 
                     pgrExport.Value++;
                 }
