@@ -75,13 +75,18 @@ namespace Belralio.Util
             PointF logoPoint = Point.Empty;
             float logoMargin = 5;
 
+            // The Graphics is made first: its DpiX and DpiY give the image's resolution, which
+            // libgdiplus reports as 0 on a new Bitmap.
+            Graphics gr =
+                Graphics.FromImage(new_image);
+
             // Dimensioni logo.
-            float logoWidth = (logo.Width * new_image.HorizontalResolution) /
+            float logoWidth = (logo.Width * gr.DpiX) /
                 logo.HorizontalResolution;
             // DrawImage at a point draws at physical size, so the pixel size is rescaled by the
             // resolution ratio before placing the logo. A 100 px logo at 72 dpi on a 96 dpi image
             // takes about 133 px.
-            float logoHeight = (logo.Height * new_image.VerticalResolution) /
+            float logoHeight = (logo.Height * gr.DpiY) /
                 logo.VerticalResolution;
 
             // Aggancio logo.
@@ -113,8 +118,6 @@ namespace Belralio.Util
             }
 
             // Applica il logo alla nuova immagine.
-            Graphics gr =
-                Graphics.FromImage(new_image);
             gr.DrawImage(logo, logoPoint);
 
             return new_image;
