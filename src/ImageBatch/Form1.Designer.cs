@@ -274,6 +274,7 @@ namespace ImageBatch
             this.txtValue.Size = new System.Drawing.Size(58, 20);
             this.txtValue.TabIndex = 12;
             this.txtValue.Text = "500";
+            this.txtValue.Leave += new System.EventHandler(this.ValidateSizeText);
             // 
             // rdWidth
             // 
