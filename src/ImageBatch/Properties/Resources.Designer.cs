@@ -9,8 +9,6 @@ namespace ImageBatch.Properties {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
@@ -23,7 +21,7 @@ namespace ImageBatch.Properties {
         
         internal static System.Drawing.Bitmap logo11 {
             get {
-                object obj = ResourceManager.GetObject("logo11", resourceCulture);
+                object obj = ResourceManager.GetObject("logo11");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
