@@ -38,16 +38,11 @@ namespace ImageBatch.Tests
                 .GetValue(form);
         }
 
-        internal static void SaveImage(string path, int width, int height, Color color,
+        static void SaveImage(string path, int width, int height, Color color,
             ImageFormat format)
         {
-            using (Bitmap bmp = new Bitmap(width, height))
-            {
-                bmp.SetResolution(96, 96);
-                using (Graphics gr = Graphics.FromImage(bmp))
-                    gr.Clear(color);
+            using (Bitmap bmp = ImagingTests.Plain(width, height, color))
                 bmp.Save(path, format);
-            }
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace ImageBatch.Tests
             }
         }
 
-        static Bitmap Plain(int width, int height, Color color)
+        internal static Bitmap Plain(int width, int height, Color color)
         {
             Bitmap bmp = new Bitmap(width, height);
             bmp.SetResolution(96, 96);
@@ -63,7 +63,8 @@ namespace ImageBatch.Tests
         static void AssertDocked(Bitmap img, Imaging.DockingAngle da, int width, int height,
             Color inside)
         {
-            bool right = da == Imaging.DockingAngle.TopRight || da == Imaging.DockingAngle.BottomRight;
+            bool right = da == Imaging.DockingAngle.TopRight ||
+                da == Imaging.DockingAngle.BottomRight;
             bool bottom = da == Imaging.DockingAngle.BottomLeft ||
                 da == Imaging.DockingAngle.BottomRight;
             int x = right ? img.Width - width - 5 : 5;
