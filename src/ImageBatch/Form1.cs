@@ -31,8 +31,9 @@ namespace ImageBatch
         /// </summary>
         private void txtFolder_TextChanged(object sender, EventArgs e)
         {
-            DirectoryInfo folder =
-               new DirectoryInfo(txtFolder.Text);
+            // A text that names no existing folder, such as a missing Desktop, leaves the list empty.
+            DirectoryInfo folder = Directory.Exists(txtFolder.Text) ?
+               new DirectoryInfo(txtFolder.Text) : null;
 
             lstFiles.Items.Clear();
 
@@ -46,6 +47,9 @@ namespace ImageBatch
 
             foreach (string ext in extensions)
             {
+                if (folder == null)
+                    break;
+
                 // Per ogni file.
                 foreach (FileInfo file in folder.GetFiles(ext))
                 {

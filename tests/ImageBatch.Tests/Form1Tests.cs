@@ -90,6 +90,13 @@ namespace ImageBatch.Tests
             Control<Button>("btnSelectAll").PerformClick();
             Assert.Equal(4, files.CheckedItems.Count);
             Assert.Equal("4 selezionati.", selected.Text);
+
+            // A folder that does not exist (a missing Desktop) lists nothing.
+            foreach (string missing in new[] { Path.Combine(folder, "missing"), "" })
+            {
+                Control<TextBox>("txtFolder").Text = missing;
+                Assert.Empty(files.Items);
+            }
         }
 
         [Fact]
