@@ -241,8 +241,11 @@ namespace ImageBatch
             // Apertura.
             Image img = Image.FromFile(filename);
 
-            // Confinamento e ridimensionamento.
-            img = Imaging.ResizeProportional(img, sideLenght, constraint);
+            // Confinamento e ridimensionamento. Each step disposes the image it replaces, so the
+            // source file and the GDI+ memory are released as soon as they are done with.
+            Image resized = Imaging.ResizeProportional(img, sideLenght, constraint);
+            img.Dispose();
+            img = resized;
 
             // Angolo del logo.
             Imaging.DockingAngle da = Imaging.DockingAngle.TopLeft;
@@ -275,16 +278,24 @@ namespace ImageBatch
                 Image logo = Image.FromFile(txtLogoPath.Text);
                 // The caption is drawn after the logo in the same corner, so its black box covers
                 // the logo where the two overlap.
-                img = Imaging.OverlayLogo(img, logo, da);
+                Image withLogo = Imaging.OverlayLogo(img, logo, da);
+                logo.Dispose();
+                img.Dispose();
+                img = withLogo;
             }
 
             // Firma.
             if (txtSign.Text != null && txtSign.Text != "")
-                img = Imaging.OverlayText(img, txtSign.Text, da);
+            {
+                Image withText = Imaging.OverlayText(img, txtSign.Text, da);
+                img.Dispose();
+                img = withText;
+            }
 
             // Salvataggio.
             img.Save(filedest,
                 ImageFormat.Jpeg);
+            img.Dispose();
         }
 
         private void btnLogo_Click(object sender, EventArgs e)
