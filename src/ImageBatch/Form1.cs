@@ -292,7 +292,10 @@ namespace ImageBatch
                 img = withText;
             }
 
-            // Salvataggio.
+            // Salvataggio. The data is JPEG, so a file of another kind gets ".jpg" after its own
+            // name: "a.png" becomes "a.png.jpg" and does not overwrite the export of "a.jpg".
+            if (!filedest.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase))
+                filedest += ".jpg";
             img.Save(filedest,
                 ImageFormat.Jpeg);
             img.Dispose();

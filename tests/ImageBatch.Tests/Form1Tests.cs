@@ -119,7 +119,7 @@ namespace ImageBatch.Tests
         public void ExportWritesResizedJpegsWithLogoAndCaptionThenUnchecksAll()
         {
             SaveImage(Path.Combine(folder, "wide.png"), 400, 200, Color.Blue, ImageFormat.Png);
-            SaveImage(Path.Combine(folder, "tall.gif"), 100, 300, Color.Lime, ImageFormat.Gif);
+            SaveImage(Path.Combine(folder, "tall.jpg"), 100, 300, Color.Lime, ImageFormat.Jpeg);
             // Not an image kind that the list takes, so it is not exported itself.
             string logo = Path.Combine(folder, "logo.dat");
             SaveImage(logo, 20, 40, Color.Red, ImageFormat.Png);
@@ -131,14 +131,14 @@ namespace ImageBatch.Tests
             Control<Button>("btnExport").PerformClick();
 
             string export = Path.Combine(folder, "export");
-            Assert.Equal(new[] { "tall.gif", "wide.png" },
+            Assert.Equal(new[] { "tall.jpg", "wide.png.jpg" },
                 Directory.GetFiles(export).Select(Path.GetFileName).OrderBy(n => n).ToArray());
-            using (Image wide = Image.FromFile(Path.Combine(export, "wide.png")))
+            using (Image wide = Image.FromFile(Path.Combine(export, "wide.png.jpg")))
             {
                 Assert.Equal(ImageFormat.Jpeg, wide.RawFormat);
                 Assert.Equal(new Size(200, 100), wide.Size);
             }
-            using (Bitmap tall = new Bitmap(Path.Combine(export, "tall.gif")))
+            using (Bitmap tall = new Bitmap(Path.Combine(export, "tall.jpg")))
             {
                 Assert.Equal(ImageFormat.Jpeg, tall.RawFormat);
                 Assert.Equal(new Size(200, 600), tall.Size);
