@@ -119,6 +119,7 @@ namespace Belralio.Util
 
             // Applica il logo alla nuova immagine.
             gr.DrawImage(logo, logoPoint);
+            gr.Dispose();
 
             return new_image;
         }
@@ -177,6 +178,9 @@ namespace Belralio.Util
             // The black box is filled first so the white text stays readable on any background.
             gr.FillRectangle(Brushes.Black, textBorder);
             gr.DrawString(text, drawFont, drawBrush, textBorder, sf);
+            gr.Dispose();
+            drawFont.Dispose();
+            sf.Dispose();
 
             return new_image;
         }
