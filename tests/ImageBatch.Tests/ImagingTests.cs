@@ -91,6 +91,10 @@ namespace ImageBatch.Tests
 
                 AssertDocked(result, da, 20, 10, Color.Red);
                 AssertDocked(img, da, 20, 10, Color.White);
+
+                // A copy records no resolution under libgdiplus, like a JPEG saved without one.
+                using (Bitmap bare = new Bitmap(logo))
+                    AssertDocked((Bitmap)Imaging.OverlayLogo(img, bare, da), da, 20, 10, Color.Red);
             }
         }
 

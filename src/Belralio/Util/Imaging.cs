@@ -81,13 +81,14 @@ namespace Belralio.Util
                 Graphics.FromImage(new_image);
 
             // Dimensioni logo.
-            float logoWidth = (logo.Width * gr.DpiX) /
-                logo.HorizontalResolution;
+            float logoWidth = logo.HorizontalResolution == 0 ? logo.Width :
+                (logo.Width * gr.DpiX) / logo.HorizontalResolution;
             // DrawImage at a point draws at physical size, so the pixel size is rescaled by the
             // resolution ratio before placing the logo. A 100 px logo at 72 dpi on a 96 dpi image
-            // takes about 133 px.
-            float logoHeight = (logo.Height * gr.DpiY) /
-                logo.VerticalResolution;
+            // takes about 133 px. A logo that records no resolution, such as a JPEG without one,
+            // reads 0 dpi under libgdiplus and is drawn at its pixel size.
+            float logoHeight = logo.VerticalResolution == 0 ? logo.Height :
+                (logo.Height * gr.DpiY) / logo.VerticalResolution;
 
             // Aggancio logo.
             switch (da)
