@@ -31,7 +31,8 @@ namespace ImageBatch
         /// </summary>
         private void txtFolder_TextChanged(object sender, EventArgs e)
         {
-            // A text that names no existing folder, such as a missing Desktop, leaves the list empty.
+            // A text that names no existing folder, such as a missing Desktop, leaves the list
+            // empty.
             DirectoryInfo folder = Directory.Exists(txtFolder.Text) ?
                new DirectoryInfo(txtFolder.Text) : null;
 
