@@ -297,6 +297,10 @@ namespace ImageBatch
             // name: "a.png" becomes "a.png.jpg" and does not overwrite the export of "a.jpg".
             if (!filedest.EndsWith(".jpg", StringComparison.OrdinalIgnoreCase))
                 filedest += ".jpg";
+            // An empty or "." subfolder name puts the export in the source folder, where a JPEG
+            // would be saved over its original; that ends the batch instead.
+            if (Path.GetFullPath(filedest) == Path.GetFullPath(filename))
+                throw new IOException("il file di destinazione è l'originale: " + filename);
             img.Save(filedest,
                 ImageFormat.Jpeg);
             img.Dispose();

@@ -149,6 +149,17 @@ namespace ImageBatch.Tests
                 Assert.True(IsNear(Color.Lime, tall.GetPixel(100, 300)));
             }
             Assert.Empty(Control<CheckedListBox>("lstFiles").CheckedItems);
+
+            // With an empty subfolder name a JPEG would go over its original: export refuses.
+            string original = Path.Combine(folder, "tall.jpg");
+            byte[] before = File.ReadAllBytes(original);
+            MethodInfo exportOne =
+                typeof(Form1).GetMethod("export", BindingFlags.NonPublic | BindingFlags.Instance);
+            string overOriginal = folder + new string(Path.DirectorySeparatorChar, 2) + "tall.jpg";
+            Exception ex = Assert.Throws<TargetInvocationException>(() =>
+                exportOne.Invoke(form, new object[] { original, overOriginal }));
+            Assert.IsType<IOException>(ex.InnerException);
+            Assert.Equal(before, File.ReadAllBytes(original));
         }
 
         static bool IsNear(Color expected, Color actual)
