@@ -227,16 +227,16 @@ namespace ImageBatch
             Imaging.ResizingConstraint constraint = Imaging.ResizingConstraint.Width;
             // This value is used only when neither radio button is checked. Text that is not a
             // number makes int.Parse throw, which ends the batch.
-            int sideLenght = 100;
+            int sideLength = 100;
             if (rdWidth.Checked)
             {
                 constraint = Imaging.ResizingConstraint.Width;
-                sideLenght = int.Parse(txtValue.Text);
+                sideLength = int.Parse(txtValue.Text);
             }
             if (rdHeight.Checked)
             {
                 constraint = Imaging.ResizingConstraint.Height;
-                sideLenght = int.Parse(txtValue.Text);
+                sideLength = int.Parse(txtValue.Text);
             }
 
             // Apertura.
@@ -244,7 +244,7 @@ namespace ImageBatch
 
             // Confinamento e ridimensionamento. Each step disposes the image it replaces, so the
             // source file and the GDI+ memory are released as soon as they are done with.
-            Image resized = Imaging.ResizeProportional(img, sideLenght, constraint);
+            Image resized = Imaging.ResizeProportional(img, sideLength, constraint);
             img.Dispose();
             img = resized;
 

@@ -25,7 +25,7 @@ namespace Belralio.Util
         /// 500*1080/1920 = 281, with 281.25 truncated. A very thin image can round the other side
         /// to 0, and Bitmap throws on a zero size.
         /// </summary>
-        public static Image ResizeProportional(Image img, int sideLenght,
+        public static Image ResizeProportional(Image img, int sideLength,
             ResizingConstraint constraint)
         {
             int width;
@@ -33,31 +33,31 @@ namespace Belralio.Util
             switch (constraint)
             {
                 case ResizingConstraint.Width:
-                    width = sideLenght;
-                    height = sideLenght * img.Height / img.Width;
+                    width = sideLength;
+                    height = sideLength * img.Height / img.Width;
                     return Resize(img, width, height);
 
                 case ResizingConstraint.Height:
-                    width = sideLenght * img.Width / img.Height;
-                    height = sideLenght;
+                    width = sideLength * img.Width / img.Height;
+                    height = sideLength;
                     return Resize(img, width, height);
 
                 // Fixes the shorter side; a square image goes by width.
                 case ResizingConstraint.ShortestSize:
                     if (img.Width > img.Height)
-                        return ResizeProportional(img, sideLenght,
+                        return ResizeProportional(img, sideLength,
                             ResizingConstraint.Height);
                     else
-                        return ResizeProportional(img, sideLenght,
+                        return ResizeProportional(img, sideLength,
                             ResizingConstraint.Width);
 
                 // Fixes the longer side; a square image goes by height.
                 case ResizingConstraint.LongestSize:                   
                     if (img.Width > img.Height)
-                        return ResizeProportional(img, sideLenght,
+                        return ResizeProportional(img, sideLength,
                             ResizingConstraint.Width);
                     else
-                        return ResizeProportional(img, sideLenght,
+                        return ResizeProportional(img, sideLength,
                             ResizingConstraint.Height);
 
                 default:
