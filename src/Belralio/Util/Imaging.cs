@@ -14,10 +14,7 @@ namespace Belralio.Util
         public static Image Resize(Image img, int width, int height)
         {
             // Ridimensiona.
-            Bitmap new_img =
-                new Bitmap(img, new Size(width, height));
-
-            return new_img;
+            return new Bitmap(img, new Size(width, height));
         }
 
         /// <summary>
